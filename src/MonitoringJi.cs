@@ -328,7 +328,7 @@ namespace Rentaro
             // Runs synchronously on the UI thread during Load, so the window does not respond
             // until the service replies, and any service exception escapes the Load handler. "ji"
             // selects the quarterly report for the current login code.
-            ServiceReference1.FeiShuiLJTjBB[] fbb = new ServiceReference1.WebService1SoapClient().GetFeiQiLJTjBB("ji", Globals.UerLoginCode);
+            ServiceReference1.TerminalLJRecordTj[] fbb = new ServiceReference1.WebService1SoapClient().GetFeiQiLJTjBB("ji", Globals.UerLoginCode);
             // The returned array is bound directly; a null result leaves the grid empty, and
             // hidden columns TerminalId and RecordID are still bound.
             this.dataGridView1.DataSource = fbb;
