@@ -16,6 +16,9 @@ namespace Rentaro.Tests
 
         public StandIn()
         {
+            // Mono installs its WinForms context on the xunit thread that makes the forms; with it, a service
+            // call in Load after the first was seen to hang until WCF's timeout, so the tests run without it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             ProcessStartInfo start = new ProcessStartInfo("mono",
                 "\"" + Path.Combine(dir, "WebService1.exe") + "\" \"" + Path.Combine(dir, "readings.csv") + "\"");
