@@ -326,9 +326,18 @@ namespace Rentaro
             // otherwise every public property of the result would add an extra column.
             this.dataGridView1.AutoGenerateColumns = false;
             // Runs synchronously on the UI thread during Load, so the window does not respond
-            // until the service replies, and any service exception escapes the Load handler. "ji"
-            // selects the quarterly report for the current login code.
-            ServiceReference1.TerminalLJRecordTj[] fbb = new ServiceReference1.WebService1SoapClient().GetFeiQiLJTjBB("ji", Globals.UerLoginCode);
+            // until the service replies; a service that can't be reached, fails or times out is
+            // told in a message box and leaves the grid empty. "ji" selects the quarterly report
+            // for the current login code.
+            ServiceReference1.TerminalLJRecordTj[] fbb = null;
+            try
+            {
+                fbb = new ServiceReference1.WebService1SoapClient().GetFeiQiLJTjBB("ji", Globals.UerLoginCode);
+            }
+            catch (Exception ex) when (ex is System.ServiceModel.CommunicationException || ex is TimeoutException)
+            {
+                MessageBox.Show(ex.Message, this.Text);
+            }
             // The returned array is bound directly; a null result leaves the grid empty, and
             // hidden columns TerminalId and RecordID are still bound.
             this.dataGridView1.DataSource = fbb;

@@ -8,6 +8,13 @@ namespace Rentaro.Tests
     [Collection("stand-in")]
     public class ReportTests
     {
+        private readonly StandIn standIn;
+
+        public ReportTests(StandIn standIn)
+        {
+            this.standIn = standIn;
+        }
+
         private static object Cell(DataGridView grid, int row, string property)
         {
             return grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == property).Index].Value;
@@ -35,6 +42,38 @@ namespace Rentaro.Tests
                     grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible),
                     c => Assert.False(string.IsNullOrEmpty(Convert.ToString(grid.Rows[1].Cells[c.Index].Value)), c.DataPropertyName));
             }
+        }
+
+        [Fact]
+        public void LoadWithTheServiceDownTellsItAndOpensAnEmptyReport()
+        {
+            string caption = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is MonitoringJi));
+                if (box != null)
+                {
+                    timer.Dispose();
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            this.standIn.Dispose();
+            try
+            {
+                using (MonitoringJi form = new MonitoringJi())
+                {
+                    Assert.Equal(0, StandIn.ShowReport(form, "T1").Rows.Count);
+                }
+            }
+            finally
+            {
+                timer.Dispose();
+                this.standIn.Start();
+            }
+            Assert.Equal("废气季度报表", caption);
         }
 
         [Fact]

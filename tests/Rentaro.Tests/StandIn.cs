@@ -12,13 +12,21 @@ namespace Rentaro.Tests
     /// </summary>
     public sealed class StandIn : IDisposable
     {
-        private readonly Process process;
+        private Process process;
 
         public StandIn()
         {
             // Mono installs its WinForms context on the xunit thread that makes the forms; with it, a service
             // call in Load after the first was seen to hang until WCF's timeout, so the tests run without it.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            this.Start();
+        }
+
+        /// <summary>
+        /// Starts the stand-in again after Dispose, for a test that needs the service down for a while.
+        /// </summary>
+        public void Start()
+        {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             ProcessStartInfo start = new ProcessStartInfo("mono",
                 "\"" + Path.Combine(dir, "WebService1.exe") + "\" \"" + Path.Combine(dir, "readings.csv") + "\"");
