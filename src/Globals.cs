@@ -8,6 +8,6 @@ namespace Rentaro
         /// <summary>
         /// Login code of the current user; the reports ask the service for this user's data.
         /// </summary>
-        public static string UerLoginCode = string.Empty;
+        public static string UserLoginCode = string.Empty;
     }
 }

@@ -314,13 +314,13 @@ namespace Rentaro
             base.Name = "MonitoringJi";
             this.Text = "废气季度报表";
             base.WindowState = FormWindowState.Maximized;
-            base.Load += new EventHandler(this.MonitoringHistory_Load);
+            base.Load += new EventHandler(this.MonitoringJi_Load);
             ((ISupportInitialize) this.dataGridView1).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             base.ResumeLayout(false);
         }
 
-        private void MonitoringHistory_Load(object sender, EventArgs e)
+        private void MonitoringJi_Load(object sender, EventArgs e)
         {
             // Turned off so the grid keeps only the designer columns, matched by DataPropertyName;
             // otherwise every public property of the result would add an extra column.
@@ -329,10 +329,10 @@ namespace Rentaro
             // until the service replies; a service that can't be reached, fails or times out is
             // told in a message box and leaves the grid empty. "ji" selects the quarterly report
             // for the current login code.
-            ServiceReference1.TerminalLJRecordTj[] fbb = null;
+            ServiceReference1.TerminalLJRecordTj[] report = null;
             try
             {
-                fbb = new ServiceReference1.WebService1SoapClient().GetFeiQiLJTjBB("ji", Globals.UerLoginCode);
+                report = new ServiceReference1.WebService1SoapClient().GetFeiQiLJTjBB("ji", Globals.UserLoginCode);
             }
             catch (Exception ex) when (ex is System.ServiceModel.CommunicationException || ex is TimeoutException)
             {
@@ -340,7 +340,7 @@ namespace Rentaro
             }
             // The returned array is bound directly; a null result leaves the grid empty, and
             // hidden columns TerminalId and RecordID are still bound.
-            this.dataGridView1.DataSource = fbb;
+            this.dataGridView1.DataSource = report;
         }
 
         private void 导出到excelToolStripMenuItem_Click(object sender, EventArgs e)

@@ -13,7 +13,7 @@ namespace Rentaro
         {
             if (args.Length > 0)
             {
-                Globals.UerLoginCode = args[0];
+                Globals.UserLoginCode = args[0];
             }
             Application.Run(new MonitoringJi());
         }

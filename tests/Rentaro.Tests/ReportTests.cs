@@ -100,7 +100,7 @@ namespace Rentaro.Tests
 
             Program.Main(new[] { "NOBODY" });
 
-            Assert.Equal("NOBODY", Globals.UerLoginCode);
+            Assert.Equal("NOBODY", Globals.UserLoginCode);
             Assert.Equal("废气季度报表", text);
             Assert.Equal(36, visibleColumns);
             Assert.Equal(0, rows);

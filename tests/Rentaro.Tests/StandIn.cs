@@ -48,7 +48,7 @@ namespace Rentaro.Tests
         /// </summary>
         public static DataGridView ShowReport(MonitoringJi form, string loginCode)
         {
-            Globals.UerLoginCode = loginCode;
+            Globals.UserLoginCode = loginCode;
             form.Show();
             Application.DoEvents();
             return form.Controls.OfType<DataGridView>().Single();
